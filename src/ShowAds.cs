@@ -15,5 +15,6 @@ public class ShowAds : MonoBehaviour {
 	/// Public so a UI Button's OnClick event can call it.
 	/// </summary>
 	public void showAdsNow(){
+		Advertisement.Show ();
 	}
 }
