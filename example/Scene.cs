@@ -90,7 +90,6 @@ public class MissionScene
 public class CourseScene
 {
 	public readonly GameObject horse = new GameObject("Horse") { tag = "Horse" };
-	public readonly GameObject[] checkPoints = new GameObject[3];
 	readonly CheckPoints course;
 
 	public CourseScene()
@@ -101,6 +100,7 @@ public class CourseScene
 		course.orange = new Material { name = "orange" };
 		course.finalPoints = new GameObject("Final Point");
 		AudioClip sound = new AudioClip { name = "checkpoint sound" };
+		GameObject[] checkPoints = new GameObject[3];
 		for (int i = 0; i < checkPoints.Length; i++)
 		{
 			checkPoints[i] = new GameObject("Checkpoint " + i);
@@ -118,12 +118,12 @@ public class CourseScene
 
 	public void Enter(int checkPoint, GameObject rider)
 	{
-		checkPoints[checkPoint].transform.GetChild(0).gameObject.SendMessage("OnTriggerEnter", rider.GetComponent<Collider>());
+		course.checkPoints[checkPoint].transform.GetChild(0).gameObject.SendMessage("OnTriggerEnter", rider.GetComponent<Collider>());
 	}
 
 	public string State()
 	{
-		return string.Join(", ", checkPoints.Select(point =>
+		return string.Join(", ", course.checkPoints.Select(point =>
 		{
 			GameObject trigger = point.transform.GetChild(0).gameObject;
 			return trigger == null ? "passed" : trigger.GetComponent<Renderer>().material.name;
