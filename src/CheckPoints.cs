@@ -22,7 +22,7 @@ public class CheckPoints : MonoBehaviour
         {
             if (i==0)
             {
-                Debug.Log(checkPoints[counter].transform.gameObject.name);
+                Debug.Log(checkPoints[counter].name);
                 checkPoints[i].transform.GetChild(0).GetComponent<Renderer>().material = green;
                 checkPoints[i].transform.GetChild(0).GetComponent<CheckPointAchieved>().oneTime = true;
             }
