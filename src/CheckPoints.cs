@@ -56,7 +56,6 @@ public class CheckPoints : MonoBehaviour
         else
         {
             finalPoints.SetActive(true);
-            return;
         }    
     }    
 }
