@@ -16,19 +16,19 @@ public static class Scene
 			Console.WriteLine("usage: dotnet run --project example -- MISSION CHECKPOINT...");
 			return;
 		}
-		Console.WriteLine("1. Mission objective: " + new MissionScene().Frame(int.Parse(args[0])));
+		Console.WriteLine("Mission objective: " + new MissionScene().Frame(int.Parse(args[0])));
 		CourseScene course = new CourseScene();
 		foreach (string point in args.Skip(1))
 		{
 			course.Enter(int.Parse(point), course.horse);
-			Console.WriteLine("2. Horse enters checkpoint " + point + ": " + course.State());
+			Console.WriteLine("Horse enters checkpoint " + point + ": " + course.State());
 		}
-		Console.WriteLine("3. Store: Cash " + BuyCash());
-		Console.WriteLine("4. Ad button: an ad is showing: " + ShowAd());
+		Console.WriteLine("Store: Cash " + BuyCash());
+		Console.WriteLine("Ad button: an ad is showing: " + ShowAd());
 		GameObject[] persistent = StartPersistentObjects();
-		Console.WriteLine("5. Persistent object: first kept: " + (persistent[0] != null) + ", second destroyed: " + (persistent[1] == null));
+		Console.WriteLine("Persistent object: first kept: " + (persistent[0] != null) + ", second destroyed: " + (persistent[1] == null));
 		Menu1 loadingScreen = TapToContinue();
-		Console.WriteLine("6. Tap to continue: level 1 loads: " + (TaptoContinue.async1 != null) + ", loading screen shows: " + loadingScreen.isOpen);
+		Console.WriteLine("Tap to continue: level 1 loads: " + (TaptoContinue.async1 != null) + ", loading screen shows: " + loadingScreen.isOpen);
 	}
 
 	public static int BuyCash()
